@@ -33,7 +33,7 @@ namespace LinksCreator
             this.textBoxInp = new System.Windows.Forms.TextBox();
             this.checkBoxNofollow = new System.Windows.Forms.CheckBox();
             this.checkBoxNoIndex = new System.Windows.Forms.CheckBox();
-            this.checkBoxParren_blank = new System.Windows.Forms.CheckBox();
+            this.checkBoxTargetBlank = new System.Windows.Forms.CheckBox();
             this.textBoxOut = new System.Windows.Forms.TextBox();
             this.buttonMake = new System.Windows.Forms.Button();
             this.textBoxInpTitle = new System.Windows.Forms.TextBox();
@@ -78,18 +78,18 @@ namespace LinksCreator
             this.checkBoxNoIndex.UseVisualStyleBackColor = true;
             this.checkBoxNoIndex.Visible = false;
             // 
-            // checkBoxParren_blank
+            // checkBoxTargetBlank
             // 
-            this.checkBoxParren_blank.AutoSize = true;
-            this.checkBoxParren_blank.Checked = true;
-            this.checkBoxParren_blank.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.checkBoxParren_blank.Location = new System.Drawing.Point(3, 62);
-            this.checkBoxParren_blank.Name = "checkBoxParren_blank";
-            this.checkBoxParren_blank.Size = new System.Drawing.Size(193, 17);
-            this.checkBoxParren_blank.TabIndex = 3;
-            this.checkBoxParren_blank.Text = "Открывать ссылку в новом окне";
-            this.toolTip1.SetToolTip(this.checkBoxParren_blank, "Добавить target=\"_blank\"  \r\n");
-            this.checkBoxParren_blank.UseVisualStyleBackColor = true;
+            this.checkBoxTargetBlank.AutoSize = true;
+            this.checkBoxTargetBlank.Checked = true;
+            this.checkBoxTargetBlank.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBoxTargetBlank.Location = new System.Drawing.Point(3, 62);
+            this.checkBoxTargetBlank.Name = "checkBoxTargetBlank";
+            this.checkBoxTargetBlank.Size = new System.Drawing.Size(193, 17);
+            this.checkBoxTargetBlank.TabIndex = 3;
+            this.checkBoxTargetBlank.Text = "Открывать ссылку в новом окне";
+            this.toolTip1.SetToolTip(this.checkBoxTargetBlank, "Добавить target=\"_blank\"  \r\n");
+            this.checkBoxTargetBlank.UseVisualStyleBackColor = true;
             // 
             // textBoxOut
             // 
@@ -162,7 +162,7 @@ namespace LinksCreator
             this.Controls.Add(this.textBoxInpTitle);
             this.Controls.Add(this.buttonMake);
             this.Controls.Add(this.textBoxOut);
-            this.Controls.Add(this.checkBoxParren_blank);
+            this.Controls.Add(this.checkBoxTargetBlank);
             this.Controls.Add(this.checkBoxNoIndex);
             this.Controls.Add(this.checkBoxNofollow);
             this.Controls.Add(this.textBoxInp);
@@ -181,7 +181,7 @@ namespace LinksCreator
         private System.Windows.Forms.TextBox textBoxInp;
         private System.Windows.Forms.CheckBox checkBoxNofollow;
         private System.Windows.Forms.CheckBox checkBoxNoIndex;
-        private System.Windows.Forms.CheckBox checkBoxParren_blank;
+        private System.Windows.Forms.CheckBox checkBoxTargetBlank;
         private System.Windows.Forms.TextBox textBoxOut;
         private System.Windows.Forms.Button buttonMake;
         private System.Windows.Forms.TextBox textBoxInpTitle;

@@ -21,7 +21,7 @@ namespace LinksCreator
             string a = "";
             // rel="nofollow" and the noindex wrapper are always emitted; only target="_blank"
             // follows a checkbox, since the nofollow and noindex boxes are hidden.
-            if (checkBoxParren_blank.Checked)
+            if (checkBoxTargetBlank.Checked)
             {
                 // Input is concatenated raw, with no HTML escaping: a quote in the URL or a tag in
                 // the link text changes the generated markup.
@@ -55,7 +55,7 @@ namespace LinksCreator
                 string inp1 = textBoxInp.Text;
                 string inp2 = textBoxInpTitle.Text;
                 string a = "";
-                if (checkBoxParren_blank.Checked)
+                if (checkBoxTargetBlank.Checked)
                 {
                     a = "<noindex><a href=\"" + inp1 + "\" rel=\"nofollow\" target=\"_blank\">" + inp2 + "</a></noindex>";
                 }
@@ -78,7 +78,7 @@ namespace LinksCreator
                 string inp1 = textBoxInp.Text;
                 string inp2 = textBoxInpTitle.Text;
                 string a = "";
-                if (checkBoxParren_blank.Checked)
+                if (checkBoxTargetBlank.Checked)
                 {
                     a = "<noindex><a href=\"" + inp1 + "\" rel=\"nofollow\" target=\"_blank\">" + inp2 + "</a></noindex>";
                 }

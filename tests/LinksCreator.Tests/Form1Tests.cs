@@ -56,7 +56,7 @@ namespace LinksCreator.Tests
         public void UncheckedNewWindowBoxLeavesTargetOut()
         {
             Type("http://example.org/b", "Example B");
-            Find<CheckBox>("checkBoxParren_blank").Checked = false;
+            Find<CheckBox>("checkBoxTargetBlank").Checked = false;
             Find<Button>("buttonMake").PerformClick();
             AssertBuilt("<noindex><a href=\"http://example.org/b\" rel=\"nofollow\">Example B</a></noindex>");
         }
