@@ -37,10 +37,10 @@ namespace LinksCreator
             this.textBoxOut = new System.Windows.Forms.TextBox();
             this.buttonMake = new System.Windows.Forms.Button();
             this.textBoxInpTitle = new System.Windows.Forms.TextBox();
-            this.button2 = new System.Windows.Forms.Button();
+            this.buttonTweet = new System.Windows.Forms.Button();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-            this.button1 = new System.Windows.Forms.Button();
-            this.linkLabel2 = new System.Windows.Forms.LinkLabel();
+            this.buttonClear = new System.Windows.Forms.Button();
+            this.linkLabelSite = new System.Windows.Forms.LinkLabel();
             this.SuspendLayout();
             // 
             // textBoxInp
@@ -118,47 +118,47 @@ namespace LinksCreator
             this.toolTip1.SetToolTip(this.textBoxInpTitle, "Введите имя ссылки, например - Сайт о компьютерах");
             this.textBoxInpTitle.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxInpTitle_KeyPress);
             // 
-            // button2
+            // buttonTweet
             // 
-            this.button2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button2.BackgroundImage")));
-            this.button2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.button2.Location = new System.Drawing.Point(523, 7);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(20, 20);
-            this.button2.TabIndex = 12;
-            this.toolTip1.SetToolTip(this.button2, "Поддержи автора - Твитни программу");
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.buttonTweet.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("buttonTweet.BackgroundImage")));
+            this.buttonTweet.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.buttonTweet.Location = new System.Drawing.Point(523, 7);
+            this.buttonTweet.Name = "buttonTweet";
+            this.buttonTweet.Size = new System.Drawing.Size(20, 20);
+            this.buttonTweet.TabIndex = 12;
+            this.toolTip1.SetToolTip(this.buttonTweet, "Поддержи автора - Твитни программу");
+            this.buttonTweet.UseVisualStyleBackColor = true;
+            this.buttonTweet.Click += new System.EventHandler(this.buttonTweet_Click);
             // 
-            // button1
+            // buttonClear
             // 
-            this.button1.Location = new System.Drawing.Point(86, 9);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(77, 21);
-            this.button1.TabIndex = 14;
-            this.button1.Text = "Очистить";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.buttonClear.Location = new System.Drawing.Point(86, 9);
+            this.buttonClear.Name = "buttonClear";
+            this.buttonClear.Size = new System.Drawing.Size(77, 21);
+            this.buttonClear.TabIndex = 14;
+            this.buttonClear.Text = "Очистить";
+            this.buttonClear.UseVisualStyleBackColor = true;
+            this.buttonClear.Click += new System.EventHandler(this.buttonClear_Click);
             // 
-            // linkLabel2
+            // linkLabelSite
             // 
-            this.linkLabel2.AutoSize = true;
-            this.linkLabel2.Location = new System.Drawing.Point(428, 7);
-            this.linkLabel2.Name = "linkLabel2";
-            this.linkLabel2.Size = new System.Drawing.Size(79, 13);
-            this.linkLabel2.TabIndex = 15;
-            this.linkLabel2.TabStop = true;
-            this.linkLabel2.Text = "Sample-blog.example";
-            this.linkLabel2.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel2_LinkClicked);
+            this.linkLabelSite.AutoSize = true;
+            this.linkLabelSite.Location = new System.Drawing.Point(428, 7);
+            this.linkLabelSite.Name = "linkLabelSite";
+            this.linkLabelSite.Size = new System.Drawing.Size(79, 13);
+            this.linkLabelSite.TabIndex = 15;
+            this.linkLabelSite.TabStop = true;
+            this.linkLabelSite.Text = "Sample-blog.example";
+            this.linkLabelSite.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelSite_LinkClicked);
             // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(546, 160);
-            this.Controls.Add(this.linkLabel2);
-            this.Controls.Add(this.button1);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.linkLabelSite);
+            this.Controls.Add(this.buttonClear);
+            this.Controls.Add(this.buttonTweet);
             this.Controls.Add(this.textBoxInpTitle);
             this.Controls.Add(this.buttonMake);
             this.Controls.Add(this.textBoxOut);
@@ -185,9 +185,9 @@ namespace LinksCreator
         private System.Windows.Forms.TextBox textBoxOut;
         private System.Windows.Forms.Button buttonMake;
         private System.Windows.Forms.TextBox textBoxInpTitle;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button buttonTweet;
         private System.Windows.Forms.ToolTip toolTip1;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.LinkLabel linkLabel2;
+        private System.Windows.Forms.Button buttonClear;
+        private System.Windows.Forms.LinkLabel linkLabelSite;
     }
 }

@@ -39,7 +39,7 @@ namespace LinksCreator
             
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void buttonTweet_Click(object sender, EventArgs e)
         {
             // The query string is already percent-encoded; edit its parts encoded, or the tweet
             // text and URLs will break.
@@ -92,12 +92,12 @@ namespace LinksCreator
             }
         }
 
-        private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void linkLabelSite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             Process.Start("http://sample-blog.example");
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonClear_Click(object sender, EventArgs e)
         {
             textBoxInp.Clear();
             textBoxInpTitle.Clear();

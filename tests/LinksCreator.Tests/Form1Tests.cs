@@ -85,7 +85,7 @@ namespace LinksCreator.Tests
         {
             Type("http://example.org/e", "Example E");
             Find<Button>("buttonMake").PerformClick();
-            Find<Button>("button1").PerformClick();
+            Find<Button>("buttonClear").PerformClick();
             Assert.Equal("", Find<TextBox>("textBoxInp").Text);
             Assert.Equal("", Find<TextBox>("textBoxInpTitle").Text);
             Assert.Equal("", Find<TextBox>("textBoxOut").Text);
