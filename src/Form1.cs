@@ -16,26 +16,26 @@ namespace LinksCreator
         }
         private void buttonMake_Click(object sender, EventArgs e)
         {
-            string inp1 = textBoxInp.Text;
-            string inp2 = textBoxInpTitle.Text;
-            string a = "";
+            string url = textBoxInp.Text;
+            string title = textBoxInpTitle.Text;
+            string link = "";
             // rel="nofollow" and the noindex wrapper are always emitted; only target="_blank"
             // follows a checkbox, since the nofollow and noindex boxes are hidden.
             if (checkBoxTargetBlank.Checked)
             {
                 // Input is concatenated raw, with no HTML escaping: a quote in the URL or a tag in
                 // the link text changes the generated markup.
-                a = "<noindex><a href=\"" + inp1 + "\" rel=\"nofollow\" target=\"_blank\">" + inp2 + "</a></noindex>";
+                link = "<noindex><a href=\"" + url + "\" rel=\"nofollow\" target=\"_blank\">" + title + "</a></noindex>";
             }
             else
-                a = "<noindex><a href=\"" + inp1 + "\" rel=\"nofollow\">" + inp2 + "</a></noindex>";
+                link = "<noindex><a href=\"" + url + "\" rel=\"nofollow\">" + title + "</a></noindex>";
             // The clipboard gets the bare HTML, while the text box also shows a two-line header
             // above it, so copying from the box picks up extra text.
-            Clipboard.SetDataObject(a);
+            Clipboard.SetDataObject(link);
             textBoxOut.Text = "Результат помещен в буфер обмена! для вставки - Ctrl+V";
             textBoxOut.Text += Environment.NewLine;
             textBoxOut.Text += Environment.NewLine;
-            textBoxOut.Text += a;
+            textBoxOut.Text += link;
             
         }
 
@@ -52,20 +52,20 @@ namespace LinksCreator
             // button does.
             if (e.KeyChar==13)
             {
-                string inp1 = textBoxInp.Text;
-                string inp2 = textBoxInpTitle.Text;
-                string a = "";
+                string url = textBoxInp.Text;
+                string title = textBoxInpTitle.Text;
+                string link = "";
                 if (checkBoxTargetBlank.Checked)
                 {
-                    a = "<noindex><a href=\"" + inp1 + "\" rel=\"nofollow\" target=\"_blank\">" + inp2 + "</a></noindex>";
+                    link = "<noindex><a href=\"" + url + "\" rel=\"nofollow\" target=\"_blank\">" + title + "</a></noindex>";
                 }
                 else
-                    a = "<noindex><a href=\"" + inp1 + "\" rel=\"nofollow\">" + inp2 + "</a></noindex>";
-                Clipboard.SetDataObject(a);
+                    link = "<noindex><a href=\"" + url + "\" rel=\"nofollow\">" + title + "</a></noindex>";
+                Clipboard.SetDataObject(link);
                 textBoxOut.Text = "Результат помещен в буфер обмена! для вставки - Ctrl+V";
                 textBoxOut.Text += Environment.NewLine;
                 textBoxOut.Text += Environment.NewLine;
-                textBoxOut.Text += a;
+                textBoxOut.Text += link;
             }
         }
 
@@ -75,20 +75,20 @@ namespace LinksCreator
             // in step when changing the markup.
             if (e.KeyChar == 13)
             {
-                string inp1 = textBoxInp.Text;
-                string inp2 = textBoxInpTitle.Text;
-                string a = "";
+                string url = textBoxInp.Text;
+                string title = textBoxInpTitle.Text;
+                string link = "";
                 if (checkBoxTargetBlank.Checked)
                 {
-                    a = "<noindex><a href=\"" + inp1 + "\" rel=\"nofollow\" target=\"_blank\">" + inp2 + "</a></noindex>";
+                    link = "<noindex><a href=\"" + url + "\" rel=\"nofollow\" target=\"_blank\">" + title + "</a></noindex>";
                 }
                 else
-                    a = "<noindex><a href=\"" + inp1 + "\" rel=\"nofollow\">" + inp2 + "</a></noindex>";
-                Clipboard.SetDataObject(a);
+                    link = "<noindex><a href=\"" + url + "\" rel=\"nofollow\">" + title + "</a></noindex>";
+                Clipboard.SetDataObject(link);
                 textBoxOut.Text = "Результат помещен в буфер обмена! для вставки - Ctrl+V";
                 textBoxOut.Text += Environment.NewLine;
                 textBoxOut.Text += Environment.NewLine;
-                textBoxOut.Text += a;
+                textBoxOut.Text += link;
             }
         }
 
