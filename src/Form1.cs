@@ -48,9 +48,8 @@ namespace LinksCreator
 
         private void textBoxInp_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // 13 is the Enter key, so pressing Enter in the URL box builds the link just as the
-            // button does.
-            if (e.KeyChar==13)
+            // Pressing Enter in the URL box builds the link just as the button does.
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 string url = textBoxInp.Text;
                 string title = textBoxInpTitle.Text;
@@ -73,7 +72,7 @@ namespace LinksCreator
         {
             // Enter in the link-text box runs the same build as the button; keep all three copies
             // in step when changing the markup.
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 string url = textBoxInp.Text;
                 string title = textBoxInpTitle.Text;
